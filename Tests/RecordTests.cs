@@ -9,7 +9,7 @@ namespace Tests
         [Fact]
         public void NXBSettersRefuseNullAndKeepOldValue()
         {
-            var nxb = new tblNXB("D", "M", "T");
+            tblNXB nxb = new tblNXB("D", "M", "T");
             Assert.Equal("Diachi not allow nullvalue.", Assert.Throws<Exception>(() => nxb.Diachi = null).Message);
             Assert.Equal("Manxb not allow nullvalue.", Assert.Throws<Exception>(() => nxb.Manxb = null).Message);
             Assert.Equal("Tennxb not allow nullvalue.", Assert.Throws<Exception>(() => nxb.Tennxb = null).Message);
@@ -19,7 +19,7 @@ namespace Tests
         [Fact]
         public void NXBSettersKeepEmptyString()
         {
-            var nxb = new tblNXB("D", "M", "T") { Diachi = "", Manxb = "", Tennxb = "" };
+            tblNXB nxb = new tblNXB("D", "M", "T") { Diachi = "", Manxb = "", Tennxb = "" };
             Assert.Equal("; ; ; ", nxb.ToString());
         }
 
@@ -32,7 +32,7 @@ namespace Tests
         [Fact]
         public void SachSettersRefuseNullAndKeepOldValue()
         {
-            var sach = new tblSach(1, "M", "S", 2, "T");
+            tblSach sach = new tblSach(1, "M", "S", 2, "T");
             Assert.Equal("Manxb not allow nullvalue.", Assert.Throws<Exception>(() => sach.Manxb = null).Message);
             Assert.Equal("mSach not allow nullvalue.", Assert.Throws<Exception>(() => sach.MSach = null).Message);
             Assert.Equal("Tensach not allow nullvalue.", Assert.Throws<Exception>(() => sach.Tensach = null).Message);
@@ -42,7 +42,7 @@ namespace Tests
         [Fact]
         public void SachSettersKeepEmptyString()
         {
-            var sach = new tblSach(1, "M", "S", 2, "T") { Manxb = "", MSach = "", Tensach = "" };
+            tblSach sach = new tblSach(1, "M", "S", 2, "T") { Manxb = "", MSach = "", Tensach = "" };
             Assert.Equal("1; ; ; 2; ; ", sach.ToString());
         }
 
