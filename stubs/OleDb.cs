@@ -21,6 +21,11 @@ namespace System.Data.OleDb
         {
             sqlite.Open();
         }
+
+        public void Close()
+        {
+            sqlite.Close();
+        }
     }
 
     public class OleDbDataAdapter

@@ -1,6 +1,6 @@
 /*
- * Opens a connection to the local Access file in the base constructor, so every subclass starts
- * with an already open connection in con.
+ * Checks in the base constructor that the local Access file opens, then closes the connection in
+ * con, so no handle is held; each subclass's Fill opens and closes it again.
  */
 using System;
 using System.Data.OleDb;
@@ -18,6 +18,7 @@ namespace DataAccessLayer
                 string strStringConection = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=QLSACH.mdb;";
                 con = new OleDbConnection(strStringConection);
                 con.Open();
+                con.Close();
             }
             catch
             {

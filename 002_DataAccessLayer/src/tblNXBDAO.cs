@@ -1,6 +1,6 @@
 /*
  * Reads the whole publisher table into a new dataset, using the connection that the base
- * constructor already opened.
+ * constructor checked.
  */
 using System.Linq;
 using System.Data.OleDb;
@@ -22,7 +22,7 @@ namespace DataAccessLayer
             sql = "Select * from tblNXB";
             da = new OleDbDataAdapter(sql, con);
             OleDbCommandBuilder cm = new OleDbCommandBuilder(da);
-            // Fill leaves an already open connection open, and puts the rows in a table named
+            // Fill opens the closed connection, closes it again, and puts the rows in a table named
             // tblNXB.
             da.Fill(ds, "tblNXB");
             return ds;

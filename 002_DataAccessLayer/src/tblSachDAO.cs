@@ -1,5 +1,5 @@
 /*
- * Reads books over the inherited open connection, either all of them or only one publisher's, each
+ * Reads books over the inherited connection, either all of them or only one publisher's, each
  * time into a fresh dataset whose table is named tblSach.
  */
 using System.Linq;
