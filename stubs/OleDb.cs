@@ -1,7 +1,7 @@
 /*
  * Stand-in for the Jet OLE DB provider, which Mono lacks: only the members that the data-access
  * layer calls, each handing its work on to Mono.Data.Sqlite. The connection string's Data Source
- * names a SQLite file made from 002_DataAccessLayer/QLSACH.sql; like Jet, a missing file is refused.
+ * names a SQLite file made from DataAccessLayer/QLSACH.sql; like Jet, a missing file is refused.
  */
 using Mono.Data.Sqlite;
 
