@@ -115,9 +115,9 @@ namespace BusinessEntities
 
         public override string ToString()
         {
-            // Values appear in the same order as the constructor's parameters, each followed by ";
-            // ", e.g. dongia 25000, manxb "N1", mSach "S1", soluong 3, tensach "T" gives "25000;
-            // N1; S1; 3; T; ".
+            // Values appear in the same order as the constructor's parameters, each followed by
+            // "; ", e.g. dongia 25000, manxb "N1", mSach "S1", soluong 3, tensach "T" gives
+            // "25000; N1; S1; 3; T; ".
             return (this.dongia + "; " + this.manxb + "; " + this.mSach + "; " + this.soluong + "; " + this.tensach + "; ");
         }
     }
